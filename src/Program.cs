@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+namespace WindowsFormsApplication1
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new Form1());
+        } // end: Main
+    } // end: class Program
+} // end: namespace WindowsFormsApplication1

@@ -66,9 +66,10 @@ namespace WindowsFormsApplication1
                             String key_str = match_obj.Groups[1].Value;
                             String value_str = match_obj.Groups[2].Value;
                             // Add throws on a second assignment with the same number, and
-                            // Convert.ToInt32 throws for numbers above Int32.MaxValue. The regex
+                            // Convert.ToUInt32 throws for numbers above UInt32.MaxValue. The cast
+                            // keeps the 32-bit pattern, so 2147483648 keys bit 31. The regex
                             // only lets positive numbers without leading zeros through.
-                            assigns_dict.Add(Convert.ToInt32(value_str), key_str);
+                            assigns_dict.Add(unchecked((Int32)Convert.ToUInt32(value_str)), key_str);
                         }
                     } // end: while
                 } // end: usingStreamReader...
@@ -153,8 +154,7 @@ namespace WindowsFormsApplication1
                 // initially set the label arrays to not visible
                 label_list[j].Visible = false;
                 value_list[j].Visible = false;
-                // For j = 31 this is Int32.MinValue, a negative number, so only a negative
-                // assigned value could ever match that bit.
+                // For j = 31 this is Int32.MinValue, the key of an assigned 2147483648.
                 bit_value = 1 << j;
                 // A row is shown only if the bit has an assignment and its symbol also has a
                 // definition. Otherwise the row stays hidden.

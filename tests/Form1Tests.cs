@@ -38,7 +38,9 @@ namespace WindowsFormsApplication1
         [Fact]
         public void load_shows_defined_and_assigned_bits()
         {
-            Form1 form = open_form_on_mpu_plc(MPU_PLC);
+            Form1 form = open_form_on_mpu_plc(MPU_PLC +
+                ";- LastBit IS MEM031\n" +
+                ";- IF LastBit THEN ATCError_W = ATCError_W + 2147483648\n");
             Assert.Equal("Enter value of ATCError_W (W12)", form.Controls["labelAWValPrompt"].Text);
             Assert.True(form.Controls["labelTokenName00"].Visible);
             Assert.Equal("DoorClosed".PadRight(26) + "INP001".PadRight(14), form.Controls["labelTokenName00"].Text);
@@ -50,6 +52,11 @@ namespace WindowsFormsApplication1
             Assert.Equal("ToolMissing".PadRight(26) + "MEM003".PadRight(14), form.Controls["labelTokenName03"].Text);
             Assert.True(form.Controls["labelValue03"].Visible);
             Assert.False(form.Controls["labelTokenName04"].Visible);
+            // 2147483648 keys bit 31 by its 32-bit pattern.
+            Assert.Equal("LastBit".PadRight(26) + "MEM031".PadRight(14), form.Controls["labelTokenName31"].Text);
+            Assert.True(form.Controls["labelValue31"].Visible);
+            enter_value(form, "-1");
+            Assert.Equal("Set   (1)", form.Controls["labelValue31"].Text);
             form.Dispose();
         } // end: load_shows_defined_and_assigned_bits
         [Fact]

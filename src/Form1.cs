@@ -166,8 +166,7 @@ namespace WindowsFormsApplication1
                         token = defs_dict[defn];
                         // Fixed widths of 26 and 14 line up as columns only because the labels use
                         // Courier New.
-                        String prtstr = String.Format("{0,-26:S}{1,-14:S}", defn, token);
-                        label_list[j].Text = prtstr;
+                        label_list[j].Text = String.Format("{0,-26:S}{1,-14:S}", defn, token);
                         // Stays until the first valid value is entered in the text box.
                         value_list[j].Text = "unknown";
                         label_list[j].Visible = true;
